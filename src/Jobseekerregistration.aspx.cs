@@ -1,0 +1,330 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+using Microsoft.Web.UI;
+
+
+public partial class JobSeekerRegistration : System.Web.UI.Page
+{
+    protected void rbPassYes_CheckedChanged(object sender, EventArgs e)
+    {
+        ppassport.Visible = false;
+        drPDay.SelectedValue = "Day";
+        drPMonth.SelectedValue = "Month";
+        zService.IsExpiredPassport = 0;
+     
+    }
+
+    protected void rbPassNo_CheckedChanged(object sender, EventArgs e)
+    {
+        ppassport.Visible = true;
+        zService.IsExpiredPassport = 1;
+    }
+
+    protected void drPMonth_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        if (drPMonth.SelectedIndex != 0)
+        {
+
+            int mnth = Convert.ToInt32(drPMonth.SelectedValue);
+
+            if (mnth == 01 || mnth == 03 || mnth == 05 || mnth == 07 || mnth == 08 || mnth == 10 || mnth == 12)
+            {
+                drPDay.Items.Add(new ListItem("29", "29"));
+                drPDay.Items.Add(new ListItem("30", "30"));
+                drPDay.Items.Add(new ListItem("31", "31"));
+
+            }
+            else
+            {
+                drPDay.Items.Clear();
+                drPDay.Items.Add(new ListItem("29", "29"));
+                drPDay.Items.Add(new ListItem("Day", "Day"));
+
+            }
+
+        }
+        else
+        {
+            drPMonth.SelectedValue = "Month";
+            drPDay.SelectedValue = "Day";
+        }
+
+
+    }
+    protected void drProfessionCat_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        DataSet ds = zService.GetDataSet("select distinct B from Profession_ms where A='" + drProfessional.SelectedValue.Replace("'", "''") + "' and B='" + drProfessionCat.SelectedValue.Replace("'", "''") + "'");
+        if (ds.Tables[0].Rows.Count > 0)
+        {
+            drProfessionSubCat.SelectedValue = ds.Tables[0].Rows[0]["B"].ToString();
+        }
+    }
+    protected void drProfessional_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        drProfessionCat.Items.Clear();
+        drProfessionSubCat.Items.Clear();
+        drProfessionCat.Items.Add(new ListItem("Select", "Select"));
+        drProfessionSubCat.Items.Add(new ListItem("Select", "Select"));
+        DataSet ds = zService.GetDataSet("select distinct B as A from Profession_ms where A='" + drProfessional.SelectedValue.Replace("'", "''") + "'");
+        if (ds.Tables[0].Rows.Count > 0)
+        {
+            drProfessionCat.DataSource = ds;
+            drProfessionCat.DataBind();
+            drProfessionCat.Items.RemoveAt(drProfessionCat.Items.Count - 1);
+        }
+    }
+    protected void drExp_SelectedIndexChanged(object sender, EventArgs e)
+    {
+
+        if (drExp.SelectedItem.Text.ToUpper().Trim() == "EXPERIENCED")
+        {
+            drExperience.Enabled = true;
+        }
+        else
+        {
+            drExperience.SelectedIndex = 0;
+            drExperience.Enabled = false;
+
+        }
+
+    }
+
+    private static void AddHint(WebControl control, string hint)
+    {
+        string script = "showhint('" + hint + "', this, event, '150px')";
+        control.Attributes["type"] = "text";
+        control.Attributes["class"] = "hintanchor";
+        control.Attributes["onmouseover"] = script;
+        control.Attributes["onfocus"] = script;
+    }
+
+    private static HtmlTableCell BuildControlCell(Control content)
+    {
+        HtmlTableCell cell = new HtmlTableCell();
+        cell.Controls.Add(content);
+        return cell;
+    }
+
+    private static HtmlTableCell BuildLabelCell(string text)
+    {
+        HtmlTableCell cell = new HtmlTableCell();
+        cell.Controls.Add(new LiteralControl("<span class=\"td_grey\">" + text + "</span>"));
+        return cell;
+    }
+
+    private static ControlEventTrigger BuildTrigger(string controlId, string eventName)
+    {
+        ControlEventTrigger trigger = new ControlEventTrigger();
+        trigger.ControlID = controlId;
+        trigger.EventName = eventName;
+        return trigger;
+    }
+
+    private void AddPassportMonths(ListItemCollection items)
+    {
+        items.Add(BuildPassportMonthItem0());
+        items.Add(BuildPassportMonthItem1());
+        items.Add(BuildPassportMonthItem2());
+        items.Add(BuildPassportMonthItem3());
+        items.Add(BuildPassportMonthItem4());
+        items.Add(BuildPassportMonthItem5());
+        items.Add(BuildPassportMonthItem6());
+        items.Add(BuildPassportMonthItem7());
+        items.Add(BuildPassportMonthItem8());
+        items.Add(BuildPassportMonthItem9());
+        items.Add(BuildPassportMonthItem10());
+        items.Add(BuildPassportMonthItem11());
+        items.Add(BuildPassportMonthItem12());
+    }
+
+    private DropDownList BuildPassportMonthList()
+    {
+        drPMonth = new DropDownList();
+        drPMonth.ID = "drPMonth";
+        drPMonth.AutoPostBack = true;
+        drPMonth.CssClass = "Form_fields";
+        drPMonth.TabIndex = 34;
+        drPMonth.Width = Unit.Pixel(85);
+        AddHint(drPMonth, "Please Select Validity Month Of Passport.");
+        AddPassportMonths(drPMonth.Items);
+        drPMonth.SelectedIndexChanged += drPMonth_SelectedIndexChanged;
+        return drPMonth;
+    }
+
+    private DropDownList BuildPassportDayList()
+    {
+        drPDay = new DropDownList();
+        drPDay.ID = "drPDay";
+        drPDay.CssClass = "Form_fields";
+        drPDay.TabIndex = 35;
+        drPDay.Width = Unit.Pixel(46);
+        AddHint(drPDay, "Please Select Validity Day Of Passport.");
+        drPDay.Items.Add(new ListItem("Day", "Day"));
+        return drPDay;
+    }
+
+    private HtmlTableRow BuildTr2()
+    {
+        Tr2 = new HtmlTableRow();
+        Tr2.ID = "Tr2";
+        Tr2.Cells.Add(BuildTd3());
+        Tr2.Cells.Add(BuildTr2Cell2());
+        Tr2.Cells.Add(BuildTr2Cell3());
+        Tr2.Cells.Add(BuildControlCell(BuildPassportMonthList()));
+        Tr2.Cells.Add(BuildLabelCell("Month"));
+        Tr2.Cells.Add(BuildControlCell(BuildPassportDayList()));
+        Tr2.Cells.Add(BuildLabelCell("Day"));
+        return Tr2;
+    }
+
+    private HtmlTable BuildPassportTable()
+    {
+        ppassport = new HtmlTable();
+        ppassport.ID = "ppassport";
+        ppassport.Attributes["style"] = "width: 591px";
+        ppassport.Rows.Add(BuildTr1());
+        ppassport.Rows.Add(BuildTr2());
+        return ppassport;
+    }
+
+    private void BuildPassportPanelContent(Control container)
+    {
+        container.Controls.Add(BuildPassportTable());
+    }
+
+    private UpdatePanel BuildUpdatePanel8()
+    {
+        UpdatePanel8 = new UpdatePanel();
+        UpdatePanel8.ContentTemplate = new CompiledTemplateBuilder(BuildPassportPanelContent);
+        UpdatePanel8.ID = "UpdatePanel8";
+        UpdatePanel8.Mode = UpdatePanelMode.Conditional;
+        UpdatePanel8.Triggers.Add(BuildTrigger("rbPassNo", "CheckedChanged"));
+        UpdatePanel8.Triggers.Add(BuildTrigger("rbPassYes", "CheckedChanged"));
+        return UpdatePanel8;
+    }
+
+    private DropDownList BuildProfessionList()
+    {
+        drProfessional = new DropDownList();
+        drProfessional.ID = "drProfessional";
+        drProfessional.AutoPostBack = true;
+        drProfessional.CssClass = "Form_fields";
+        drProfessional.DataTextField = "A";
+        drProfessional.DataValueField = "A";
+        drProfessional.TabIndex = 36;
+        drProfessional.Width = Unit.Pixel(226);
+        AddHint(drProfessional, "Please Select Profession.");
+        drProfessional.SelectedIndexChanged += drProfessional_SelectedIndexChanged;
+        return drProfessional;
+    }
+
+    private DropDownList BuildProfessionCategoryList()
+    {
+        drProfessionCat = new DropDownList();
+        drProfessionCat.ID = "drProfessionCat";
+        drProfessionCat.AutoPostBack = true;
+        drProfessionCat.CssClass = "Form_fields";
+        drProfessionCat.DataTextField = "A";
+        drProfessionCat.DataValueField = "A";
+        drProfessionCat.TabIndex = 37;
+        drProfessionCat.Width = Unit.Pixel(187);
+        AddHint(drProfessionCat, "Please Select Job Catagory.");
+        drProfessionCat.SelectedIndexChanged += drProfessionCat_SelectedIndexChanged;
+        return drProfessionCat;
+    }
+
+    private DropDownList BuildProfessionSubCategoryList()
+    {
+        drProfessionSubCat = new DropDownList();
+        drProfessionSubCat.ID = "drProfessionSubCat";
+        drProfessionSubCat.CssClass = "Form_fields";
+        drProfessionSubCat.DataTextField = "A";
+        drProfessionSubCat.DataValueField = "A";
+        drProfessionSubCat.TabIndex = 38;
+        drProfessionSubCat.Width = Unit.Pixel(180);
+        AddHint(drProfessionSubCat, "Please Select Job Sub Catagory.");
+        return drProfessionSubCat;
+    }
+
+    private void BuildProfessionPanelContent(Control container)
+    {
+        container.Controls.Add(CreateResourceBasedLiteralControl(2151, 303, true));
+        container.Controls.Add(BuildProfessionCategoryList());
+        container.Controls.Add(CreateResourceBasedLiteralControl(2454, 317, true));
+        container.Controls.Add(BuildProfessionSubCategoryList());
+        container.Controls.Add(new LiteralControl("</td>\r\n                                </tr>\r\n                            </table>\r\n                            </font></span></strong>\r\n                        "));
+    }
+
+    private UpdatePanel BuildUpdatePanel11()
+    {
+        UpdatePanel11 = new UpdatePanel();
+        UpdatePanel11.ContentTemplate = new CompiledTemplateBuilder(BuildProfessionPanelContent);
+        UpdatePanel11.ID = "UpdatePanel11";
+        UpdatePanel11.Mode = UpdatePanelMode.Conditional;
+        UpdatePanel11.Triggers.Add(BuildTrigger("drProfessional", "SelectedIndexChanged"));
+        return UpdatePanel11;
+    }
+
+    private DropDownList BuildExperienceStatusList()
+    {
+        drExp = new DropDownList();
+        drExp.ID = "drExp";
+        drExp.AutoPostBack = true;
+        drExp.CssClass = "Form_fields";
+        drExp.DataTextField = "A";
+        drExp.DataValueField = "A";
+        drExp.TabIndex = 39;
+        drExp.Width = Unit.Pixel(140);
+        AddHint(drExp, "Please Select Experience Status.");
+        drExp.Items.Add(new ListItem("Work Experience?", "0"));
+        drExp.Items.Add(new ListItem("Fresher", "1"));
+        drExp.Items.Add(new ListItem("Experienced", "2"));
+        drExp.Items.Add(new ListItem("Trainee", "3"));
+        drExp.SelectedIndexChanged += drExp_SelectedIndexChanged;
+        return drExp;
+    }
+
+    private DropDownList BuildExperienceYearsList()
+    {
+        drExperience = new DropDownList();
+        drExperience.ID = "drExperience";
+        drExperience.CssClass = "Form_fields";
+        drExperience.TabIndex = 40;
+        drExperience.Width = Unit.Pixel(140);
+        AddHint(drExperience, "Please Select Year Of Experience.");
+        drExperience.Enabled = false;
+        drExperience.Items.Add(new ListItem("Select "));
+        for (int year = 1; year <= 15; year++)
+        {
+            string prefix = year == 11 ? "above " : "Above ";
+            drExperience.Items.Add(new ListItem(prefix + year + "Yr", year.ToString()));
+        }
+        return drExperience;
+    }
+
+    private void BuildExperiencePanelContent(Control container)
+    {
+        container.Controls.Add(CreateResourceBasedLiteralControl(2771, 368, true));
+        container.Controls.Add(BuildExperienceYearsList());
+        container.Controls.Add(CreateResourceBasedLiteralControl(3139, 302, true));
+    }
+
+    private UpdatePanel BuildUpdatePanel6()
+    {
+        UpdatePanel6 = new UpdatePanel();
+        UpdatePanel6.ContentTemplate = new CompiledTemplateBuilder(BuildExperiencePanelContent);
+        UpdatePanel6.ID = "UpdatePanel6";
+        UpdatePanel6.Mode = UpdatePanelMode.Conditional;
+        UpdatePanel6.Triggers.Add(BuildTrigger("drExp", "SelectedIndexChanged"));
+        return UpdatePanel6;
+    }
+}
