@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Web;
 using System.Web.Security;
@@ -18,7 +19,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
     {
         ppassport.Visible = false;
         drPDay.SelectedValue = "Day";
-        drPMonth.SelectedValue = "Month";
+        drPMonth.SelectedValue = "00";
         zService.IsExpiredPassport = 0;
      
     }
@@ -54,7 +55,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         }
         else
         {
-            drPMonth.SelectedValue = "Month";
+            drPMonth.SelectedValue = "00";
             drPDay.SelectedValue = "Day";
         }
 
@@ -79,6 +80,8 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         {
             drProfessionCat.DataSource = ds;
             drProfessionCat.DataBind();
+            drProfessionSubCat.DataSource = ds;
+            drProfessionSubCat.DataBind();
             drProfessionCat.Items.RemoveAt(drProfessionCat.Items.Count - 1);
         }
     }
@@ -95,6 +98,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
             drExperience.Enabled = false;
 
         }
+        Tb_exp.Visible = drExperience.Enabled;
 
     }
 
@@ -201,7 +205,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         container.Controls.Add(BuildPassportTable());
     }
 
-    private UpdatePanel BuildUpdatePanel8()
+    protected UpdatePanel BuildUpdatePanel8()
     {
         UpdatePanel8 = new UpdatePanel();
         UpdatePanel8.ContentTemplate = new CompiledTemplateBuilder(BuildPassportPanelContent);
@@ -212,7 +216,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         return UpdatePanel8;
     }
 
-    private DropDownList BuildProfessionList()
+    protected DropDownList BuildProfessionList()
     {
         drProfessional = new DropDownList();
         drProfessional.ID = "drProfessional";
@@ -264,7 +268,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         container.Controls.Add(new LiteralControl("</td>\r\n                                </tr>\r\n                            </table>\r\n                            </font></span></strong>\r\n                        "));
     }
 
-    private UpdatePanel BuildUpdatePanel11()
+    protected UpdatePanel BuildUpdatePanel11()
     {
         UpdatePanel11 = new UpdatePanel();
         UpdatePanel11.ContentTemplate = new CompiledTemplateBuilder(BuildProfessionPanelContent);
@@ -274,7 +278,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         return UpdatePanel11;
     }
 
-    private DropDownList BuildExperienceStatusList()
+    protected DropDownList BuildExperienceStatusList()
     {
         drExp = new DropDownList();
         drExp.ID = "drExp";
@@ -318,7 +322,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         container.Controls.Add(CreateResourceBasedLiteralControl(3139, 302, true));
     }
 
-    private UpdatePanel BuildUpdatePanel6()
+    protected UpdatePanel BuildUpdatePanel6()
     {
         UpdatePanel6 = new UpdatePanel();
         UpdatePanel6.ContentTemplate = new CompiledTemplateBuilder(BuildExperiencePanelContent);
@@ -326,5 +330,198 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         UpdatePanel6.Mode = UpdatePanelMode.Conditional;
         UpdatePanel6.Triggers.Add(BuildTrigger("drExp", "SelectedIndexChanged"));
         return UpdatePanel6;
+    }
+
+    protected abstract HtmlTableRow BuildTr1();
+    protected abstract HtmlTableCell BuildTd3();
+    protected abstract HtmlTableCell BuildTr2Cell2();
+    protected abstract HtmlTableCell BuildTr2Cell3();
+    protected abstract ListItem BuildPassportMonthItem0();
+    protected abstract ListItem BuildPassportMonthItem1();
+    protected abstract ListItem BuildPassportMonthItem2();
+    protected abstract ListItem BuildPassportMonthItem3();
+    protected abstract ListItem BuildPassportMonthItem4();
+    protected abstract ListItem BuildPassportMonthItem5();
+    protected abstract ListItem BuildPassportMonthItem6();
+    protected abstract ListItem BuildPassportMonthItem7();
+    protected abstract ListItem BuildPassportMonthItem8();
+    protected abstract ListItem BuildPassportMonthItem9();
+    protected abstract ListItem BuildPassportMonthItem10();
+    protected abstract ListItem BuildPassportMonthItem11();
+    protected abstract ListItem BuildPassportMonthItem12();
+
+    private string stringResource;
+
+    // The page's static markup ships as a resource embedded in this assembly; these three serve it
+    // in place of the framework's native resource reader.
+    protected new object ReadStringResource()
+    {
+        using (StreamReader reader = new StreamReader(typeof(JobSeekerRegistration).Assembly.GetManifestResourceStream("jobseekerregistration_aspx.resource")))
+        {
+            return reader.ReadToEnd();
+        }
+    }
+
+    protected new void SetStringResourcePointer(object stringResourcePointer, int maxResourceOffset)
+    {
+        stringResource = (string)stringResourcePointer;
+    }
+
+    protected new LiteralControl CreateResourceBasedLiteralControl(int offset, int size, bool fAsciiOnly)
+    {
+        return new LiteralControl(stringResource.Substring(offset, size));
+    }
+
+    private static void BindList(ListControl list, DataSet ds, string placeholderText, string placeholderValue)
+    {
+        list.DataSource = ds;
+        list.DataBind();
+        if (placeholderText != null)
+        {
+            list.Items.Insert(0, new ListItem(placeholderText, placeholderValue));
+        }
+    }
+
+    private static void BindStates(DropDownList states, DropDownList districts, string country)
+    {
+        BindList(states, zService.GetDataSet("select State_nm from State_ms where Country = @p0 order by State_nm", country), "Select State", "0");
+        BindDistricts(districts, states.SelectedValue);
+    }
+
+    private static void BindDistricts(DropDownList districts, string state)
+    {
+        BindList(districts, zService.GetDataSet("select Dist_nm from District_ms where State_nm = @p0 order by Dist_nm", state), "Select District", "0");
+    }
+
+    protected void Page_Load(object sender, EventArgs e)
+    {
+        if (!IsPostBack)
+        {
+            DataSet countries = zService.GetDataSet("select Country, Country as A from Country_ms order by Country");
+            BindList(drCountryLiveIn, countries, "Select Country", "0");
+            BindList(drCountryCTZEN1, countries, "Select Country", "0");
+            BindList(drCountryCTZEN, countries, "Select Country", "Select Country");
+            BindStates(drState, drDistrict, drCountryLiveIn.SelectedValue);
+            BindStates(drState1, drDistrict1, drCountryCTZEN1.SelectedValue);
+            drQualification.AppendDataBoundItems = true;
+            BindList(drQualification, zService.GetDataSet("select A from Qualification_ms order by A"), null, null);
+            BindList(drProfessional, zService.GetDataSet("select distinct A from Profession_ms order by A"), "Select", "Select");
+            BindList(lstSkill, zService.GetDataSet("select A from Skill_ms order by A"), null, null);
+            for (int day = 1; day <= 28; day++)
+            {
+                drPDay.Items.Add(new ListItem(day.ToString(), day.ToString()));
+            }
+        }
+    }
+
+    protected void drBMonth_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        drBDay.Items.Clear();
+        drBDay.Items.Add(new ListItem("Day", "Day"));
+        if (txtBYear.SelectedIndex == 0)
+        {
+            lblMsgYear.Text = "Please Select Year Of Birth First";
+        }
+        else if (drBMonth.SelectedIndex != 0)
+        {
+            int days = DateTime.DaysInMonth(Convert.ToInt32(txtBYear.SelectedValue), Convert.ToInt32(drBMonth.SelectedValue));
+            for (int day = 1; day <= days; day++)
+            {
+                drBDay.Items.Add(new ListItem(day.ToString(), day.ToString()));
+            }
+        }
+    }
+
+    protected void drCountryLiveIn_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        BindStates(drState, drDistrict, drCountryLiveIn.SelectedValue);
+    }
+
+    protected void drState_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        BindDistricts(drDistrict, drState.SelectedValue);
+    }
+
+    protected void drCountryCTZEN1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        BindStates(drState1, drDistrict1, drCountryCTZEN1.SelectedValue);
+    }
+
+    protected void drState1_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        BindDistricts(drDistrict1, drState1.SelectedValue);
+    }
+
+    protected void drResidentList_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        drCountryCTZEN.Visible = drResidentList.SelectedValue != "0";
+    }
+
+    protected void drQualification_SelectedIndexChanged(object sender, EventArgs e)
+    {
+        txtHQ.Visible = drQualification.SelectedValue == "Other";
+    }
+
+    protected void rbComputerYes_CheckedChanged(object sender, EventArgs e)
+    {
+        CompKnown.Visible = true;
+    }
+
+    protected void rbComputerNo_CheckedChanged(object sender, EventArgs e)
+    {
+        CompKnown.Visible = false;
+    }
+
+    protected void btnRegister_Click(object sender, ImageClickEventArgs e)
+    {
+        lblMsg.Visible = lblMsgPass.Visible = false;
+        lblEmail.Text = "";
+        if (!Page.IsValid)
+        {
+            return;
+        }
+        if (!Agree.Checked)
+        {
+            lblMsg.Text = "Please Accept The Terms & Conditions";
+            lblMsg.Visible = true;
+            return;
+        }
+        if (txtPass.Text.Length <= 6 || txtPass.Text.Length >= 9)
+        {
+            lblMsgPass.Text = "Password Must Be Greater Than 6 Characters And Less Than 9 Characters";
+            lblMsgPass.Visible = true;
+            return;
+        }
+        if (zService.GetDataSet("select Email from JobSeeker where lower(Email) = lower(@p0)", txtEmail.Text.Trim()).Tables[0].Rows.Count > 0)
+        {
+            lblEmail.Text = "This Email ID Is Already Registered";
+            return;
+        }
+        zService.Insert("JobSeeker",
+            new string[] { "FName", "MName", "LName", "BirthYear", "BirthMonth", "BirthDay",
+                "PresentAddress", "PresentPin", "PermanentAddress", "PermanentPin", "Gender",
+                "CountryLiveIn", "StateLiveIn", "DistrictLiveIn", "ResidentialStatus", "Citizenship",
+                "CurrentCountry", "CurrentState", "CurrentDistrict", "Mobile", "Phone",
+                "Institution", "Board", "Exam", "PassingYear", "Marks", "OutOf", "Qualification", "OtherQualification",
+                "Passport", "PassportNo", "PassportYear", "PassportMonth", "PassportDay", "IsExpiredPassport",
+                "Profession", "ProfessionCategory", "ProfessionSubCategory", "ExperienceStatus", "Experience",
+                "Company", "FieldOfWork", "Salary", "Duration", "ComputerKnown", "Skills", "Email", "Password" },
+            txtFName.Text, txtMName.Text, txtLName.Text, txtBYear.SelectedValue, drBMonth.SelectedValue, drBDay.SelectedValue,
+            txtPrAddress.Text, txtPrPin.Text, txtPeAddress.Text, txtPePin.Text, drGender.SelectedValue,
+            drCountryLiveIn.SelectedValue, drState.SelectedValue, drDistrict.SelectedValue, drResidentList.SelectedValue, drCountryCTZEN.SelectedValue,
+            drCountryCTZEN1.SelectedValue, drState1.SelectedValue, drDistrict1.SelectedValue, txtMobile.Text, txtPhone.Text,
+            txtIns1.Text, txtBoard1.Text, txtExam1.Text, txtQYear1.Text, txtMarks1.Text, txtOut1.Text, drQualification.SelectedValue, txtHQ.Text,
+            rbPassYes.Checked ? "Yes" : rbPassNo.Checked ? "No" : "", txtPassNo.Text, txtPYear.Text, drPMonth.SelectedValue, drPDay.SelectedValue, zService.IsExpiredPassport,
+            drProfessional.SelectedValue, drProfessionCat.SelectedValue, drProfessionSubCat.SelectedValue, drExp.SelectedItem.Text, drExperience.SelectedValue,
+            txtCompany1.Text, txtFieldOfWork1.Text, txtSalary1.Text, txtDuration1.Text, rbComputerYes.Checked ? "Yes" : rbComputerNo.Checked ? "No" : "",
+            string.Join(", ", lstSkill.Items.Cast<ListItem>().Where(item => item.Selected).Select(item => item.Value).ToArray()),
+            txtEmail.Text.Trim(), txtPass.Text);
+        lblMsg.Text = "Registration Successful";
+        lblMsg.Visible = true;
+    }
+
+    protected void btnReset_Click(object sender, ImageClickEventArgs e)
+    {
+        Response.Redirect(Request.Path);
     }
 }

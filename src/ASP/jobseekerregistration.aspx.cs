@@ -584,7 +584,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableRow __BuildControlTr1() {
+        protected override global::System.Web.UI.HtmlControls.HtmlTableRow BuildTr1() {
             global::System.Web.UI.HtmlControls.HtmlTableRow @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableRow();
             this.Tr1 = @__ctrl;
@@ -599,7 +599,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControlTd3() {
+        protected override global::System.Web.UI.HtmlControls.HtmlTableCell BuildTd3() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             this.Td3 = @__ctrl;
@@ -644,7 +644,7 @@ namespace ASP {
         /// reached directly from code.
         /// </summary>
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control91() {
+        protected override global::System.Web.UI.HtmlControls.HtmlTableCell BuildTr2Cell2() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Attributes[@"class"] = "style15";
@@ -656,7 +656,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.HtmlControls.HtmlTableCell __BuildControl__control92() {
+        protected override global::System.Web.UI.HtmlControls.HtmlTableCell BuildTr2Cell3() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             global::System.Web.UI.IParserAccessor ctrl11 = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
@@ -665,7 +665,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control95() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem0() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             // Month values are two-digit strings from "00" to "12"; "00" marks the "Month" prompt
@@ -677,7 +677,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control96() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem1() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             // Each month's value is its number padded to two digits; January is "01", so values
@@ -688,7 +688,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control97() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem2() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "02";
@@ -697,7 +697,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control98() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem3() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "03";
@@ -706,7 +706,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control99() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem4() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "04";
@@ -715,7 +715,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control100() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem5() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "05";
@@ -724,7 +724,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control101() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem6() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "06";
@@ -733,7 +733,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control102() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem7() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "07";
@@ -742,7 +742,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control103() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem8() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "08";
@@ -751,7 +751,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control104() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem9() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "09";
@@ -760,7 +760,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control105() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem10() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             // From October on the month number already has two digits, so no padding is added,
@@ -771,7 +771,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control106() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem11() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "11";
@@ -780,7 +780,7 @@ namespace ASP {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private global::System.Web.UI.WebControls.ListItem __BuildControl__control107() {
+        protected override global::System.Web.UI.WebControls.ListItem BuildPassportMonthItem12() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
             @__ctrl.Value = "12";

@@ -9,7 +9,6 @@ namespace ASP {
     /// <remarks>
     /// Auto-generated class.
     /// </remarks>
-    [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
     public partial class jobseekerregistration_aspx : global::JobSeekerRegistration, global::System.Web.IHttpHandler {
         
         /// <summary>
@@ -99,7 +98,7 @@ namespace ASP {
             this.REQVBDay = @__ctrl;
             @__ctrl.ApplyStyleSheetSkin(this);
             @__ctrl.ID = "REQVBDay";
-            @__ctrl.ControlToValidate = "txtBYear";
+            @__ctrl.ControlToValidate = "drBDay";
             @__ctrl.CssClass = "fieldname";
             @__ctrl.ErrorMessage = "Select Day Of Birth";
             @__ctrl.InitialValue = "Day";

@@ -215,7 +215,7 @@ namespace ASP
             accessor.AddParsedSubObject(new LiteralControl("</b></td>\r\n                                        <td align=\"center\" valign=\"middle\">\r\n                                            <b>\r\n                                                "));
             TextBox box2 = this.__BuildControltxtFieldOfWork1();
             accessor.AddParsedSubObject(box2);
-            accessor.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0x13ee, 0x48b, true));
+            accessor.AddParsedSubObject(this.CreateResourceBasedLiteralControl(0x13de, 0x48b, true));
             TextBox box3 = this.__BuildControltxtSalary1();
             accessor.AddParsedSubObject(box3);
             accessor.AddParsedSubObject(new LiteralControl("</td>\r\n                                        <td align=\"left\" valign=\"middle\" style=\"height: 2px\">\r\n                                                "));
