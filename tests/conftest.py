@@ -14,7 +14,7 @@ def site():
 
 
 def registered(email):
-    """The job seekers table's row for that e-mail, or None."""
+    """The job seekers table's rows for that e-mail, in any case."""
     with sqlite3.connect(DATABASE) as connection:
         connection.row_factory = sqlite3.Row
-        return connection.execute("select * from JobSeeker where Email = ?", (email,)).fetchone()
+        return connection.execute("select * from JobSeeker where lower(Email) = lower(?)", (email,)).fetchall()

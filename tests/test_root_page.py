@@ -133,14 +133,14 @@ def test_register_saves_the_form_once_per_email():
     email = b.form.fields["txtEmail"]
     b.post(button="btnRegister")
     assert b.text("lblMsg") == "Registration Successful"
-    row = registered(email)
+    [row] = registered(email)
     assert (row["FName"], row["BirthDay"], row["DistrictLiveIn"], row["CurrentDistrict"], row["Citizenship"]) == \
         ("Asha", "29", "Pune", "Kathmandu", "India")
     assert (row["Passport"], row["IsExpiredPassport"], row["ProfessionSubCategory"], row["Experience"], row["Skills"]) == \
         ("No", 1, "Civil", "3", "C++, Java")
     again = filled_form()
     again.post({"txtEmail": email, "txtFName": "Other"}, button="btnRegister")
-    assert "Already Registered" in again.text("lblEmail") and registered(email)["FName"] == "Asha"
+    assert "Already Registered" in again.text("lblEmail") and [row["FName"] for row in registered(email)] == ["Asha"]
 
 
 def test_register_refuses_an_incomplete_form():
@@ -152,7 +152,7 @@ def test_register_refuses_an_incomplete_form():
     assert "Greater Than 6" in b.text("lblMsgPass")
     b.post({"txtPass": "secret12", "txtConPass": "secret12", "txtLName": ""}, button="btnRegister")
     b.post({"txtLName": "Rao", "drBDay": "Day"}, button="btnRegister")
-    assert registered(email) is None
+    assert registered(email) == []
 
 
 def test_reset_brings_the_form_back_empty():

@@ -744,18 +744,10 @@
                         Display="None" ErrorMessage="Only digit in Current Pin" ValidationExpression="\d{1,}"></asp:RegularExpressionValidator>
                     <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ErrorMessage="Fill your gender"
                         ControlToValidate="drMarital" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator6" runat="server" ErrorMessage="Fill your language knowledge"
-                        ControlToValidate="ckLang" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator7" runat="server" ErrorMessage="Fill your skills"
-                        ControlToValidate="ckSkills" Display="None"></asp:RequiredFieldValidator>
                     <asp:RequiredFieldValidator ID="RequiredFieldValidator8" runat="server" ErrorMessage="Fill your Mobile number"
                         ControlToValidate="txtMobile" Display="None"></asp:RequiredFieldValidator>
                     <asp:RequiredFieldValidator ID="RequiredFieldValidator10" runat="server" ErrorMessage="Fill Phone number"
                         ControlToValidate="txtPhone" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="REQVCitizenshio" runat="server" ErrorMessage="Fill your Citizenship"
-                        ControlToValidate="drCitizenship" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="REQVCurCountry" runat="server" ControlToValidate="ddCurCountry"
-                        Display="None" ErrorMessage="Fill your current country"></asp:RequiredFieldValidator>
                     <asp:RequiredFieldValidator ID="RequiredFieldValidator11" runat="server" ErrorMessage="Fill High School Name"
                         ControlToValidate="txtIns1" Display="None"></asp:RequiredFieldValidator>
                     <asp:RequiredFieldValidator ID="RequiredFieldValidator12" runat="server" ErrorMessage="Fill High School Board "
@@ -791,44 +783,7 @@
                         ControlToValidate="txtOut1" Display="None"></asp:RequiredFieldValidator>
                     <asp:RegularExpressionValidator ID="RegularExpressionValidator8" runat="server" ControlToValidate="txtOut1"
                         Display="None" ErrorMessage="Out of marks only in floating number" ValidationExpression="^[-+]?[0-9]*.?[0-9]+([eE][-+]?[0-9]+)?$"></asp:RegularExpressionValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator5" runat="server" ErrorMessage="Fill university name"
-                        ControlToValidate="txtIns2" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator17" runat="server" ErrorMessage="Fill university board name"
-                        ControlToValidate="txtBoard2" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator13" runat="server" ErrorMessage="Fill year of passing"
-                        ControlToValidate="txtQYear2" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator14" runat="server" ErrorMessage="Fill the marks obtained in percentage or grade"
-                        ControlToValidate="txtMarks2" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RegularExpressionValidator ID="RegularExpressionValidator9" runat="server" ControlToValidate="txtMarks2"
-                        Display="None" ErrorMessage="Only marks or percentage in floating number" ValidationExpression="^[-+]?[0-9]*.?[0-9]+([eE][-+]?[0-9]+)?$"></asp:RegularExpressionValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator15" runat="server" ErrorMessage="Fill out of points scale of marks"
-                        ControlToValidate="txtOut2" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator16" runat="server" ErrorMessage="Fill out of points scale of last marks"
-                        ControlToValidate="txtOut2" Display="None"></asp:RequiredFieldValidator><br />
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator18" runat="server" ErrorMessage="Fill your Company name"
-                        ControlToValidate="txtCompany1" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator19" runat="server" ErrorMessage="Fill your Department Name"
-                        ControlToValidate="txtDepartment1" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator20" runat="server" ErrorMessage="Fill your Designation"
-                        ControlToValidate="txtDesignation1" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator21" runat="server" ControlToValidate="txtJobFrom1"
-                        Display="None" ErrorMessage="Fill your joining date"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator22" runat="server" ErrorMessage="Fill Last Working date"
-                        ControlToValidate="txtJobTo1" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="REQVCompanyInfo" runat="server" ErrorMessage="Fill your Company Information"
-                        ControlToValidate="txtCompanyInfo1" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator4" runat="server" ErrorMessage="Fill your Company name"
-                        ControlToValidate="txtCompany2" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator2" runat="server" ErrorMessage="Fill your Department Name"
-                        ControlToValidate="txtDepartment2" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RegularExpressionValidator ID="RegularExpressionValidator11" runat="server"
-                        ControlToValidate="drMonth2" Display="None" ErrorMessage="Fill Last working month"
-                        ValidationExpression="[6-9]{0,}"></asp:RegularExpressionValidator>
-                    <asp:RequiredFieldValidator ID="RequiredFieldValidator3" runat="server" ErrorMessage="Fill your Designation"
-                        ControlToValidate="txtDesignation2" Display="None"></asp:RequiredFieldValidator>
-                    <asp:RegularExpressionValidator ID="RegularExpressionValidator10" runat="server"
-                        ControlToValidate="drmonth1" Display="None" ErrorMessage="Fill joinig month"
-                        ValidationExpression="[a-fA-F]"></asp:RegularExpressionValidator>
+                    <br />
                     <asp:RequiredFieldValidator ID="REQVEmail" runat="server" ErrorMessage="Fill e-mail address"
                         ControlToValidate="txtEmail" Display="None"></asp:RequiredFieldValidator>
                     <asp:RegularExpressionValidator ID="REGVEmail" runat="server" ControlToValidate="txtEmail"
