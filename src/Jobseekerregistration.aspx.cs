@@ -492,7 +492,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
             lblMsgPass.Visible = true;
             return;
         }
-        if (zService.GetDataSet("select Email from JobSeeker where lower(Email) = lower(@p0)", txtEmail.Text.Trim()).Tables[0].Rows.Count > 0)
+        if (zService.IsEmailRegistered(txtEmail.Text))
         {
             lblEmail.Text = "This Email ID Is Already Registered";
             return;

@@ -21,6 +21,11 @@ public static class zService
         }
     }
 
+    public static bool IsEmailRegistered(string email)
+    {
+        return GetDataSet("select Email from JobSeeker where lower(Email) = lower(@p0)", email.Trim()).Tables[0].Rows.Count > 0;
+    }
+
     public static int Insert(string table, string[] columns, params object[] values)
     {
         string[] names = new string[columns.Length];

@@ -33,11 +33,6 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         ckWord.Enabled = ckExcel.Enabled = ckPower.Enabled = ckBrowsing.Enabled = ckInternet.Enabled = enabled;
     }
 
-    private bool IsEmailRegistered()
-    {
-        return zService.GetDataSet("select Email from JobSeeker where lower(Email) = lower(@p0)", txtEmail.Text.Trim()).Tables[0].Rows.Count > 0;
-    }
-
     protected void Page_Load(object sender, EventArgs e)
     {
         if (!IsPostBack)
@@ -134,7 +129,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
 
     protected void txtEmail_TextChanged(object sender, EventArgs e)
     {
-        lblEmail.Text = IsEmailRegistered() ? "This Email ID Is Already Registered" : "This Email ID Is Available";
+        lblEmail.Text = zService.IsEmailRegistered(txtEmail.Text) ? "This Email ID Is Already Registered" : "This Email ID Is Available";
     }
 
     protected void btnRegister_Click(object sender, ImageClickEventArgs e)
@@ -143,7 +138,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         {
             return;
         }
-        if (IsEmailRegistered())
+        if (zService.IsEmailRegistered(txtEmail.Text))
         {
             lblEmail.Text = "This Email ID Is Already Registered";
             return;
