@@ -23,7 +23,7 @@ src/App_Data/JobPortal.db: src/App_Data/JobPortal.sql
 run: all stop
 	mkdir -p $(RUN)/tmp
 	fastcgi-mono-server4 /applications=/:$(SITE) /socket=tcp:127.0.0.1:9000 > $(RUN)/fastcgi.log 2>&1 & echo $$! > $(RUN)/fastcgi.pid
-	nginx -p $(RUN)/ -c $(CURDIR)/nginx.conf
+	nginx -p $(RUN)/ -c $(CURDIR)/nginx.conf -g "user $$(id -un) $$(id -gn);"
 	@echo "Site:  $(URL)/JobSeekerRegistration.aspx"
 	@echo "Admin: $(URL)/AdminPanel/JobSeekerRegistration.aspx"
 
