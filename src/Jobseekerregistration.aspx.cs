@@ -403,8 +403,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
             BindList(drCountryCTZEN, countries, "Select Country", "Select Country");
             BindStates(drState, drDistrict, drCountryLiveIn.SelectedValue);
             BindStates(drState1, drDistrict1, drCountryCTZEN1.SelectedValue);
-            drQualification.AppendDataBoundItems = true;
-            BindList(drQualification, zService.GetDataSet("select A from Qualification_ms order by A"), null, null);
+            BindList(drQualification, zService.GetDataSet("select A from Qualification_ms order by A"), "Select Qualifiaction", "0");
             BindList(drProfessional, zService.GetDataSet("select distinct A from Profession_ms order by A"), "Select", "Select");
             BindList(lstSkill, zService.GetDataSet("select A from Skill_ms order by A"), null, null);
             for (int day = 1; day <= 28; day++)

@@ -30,7 +30,7 @@ def filled_form():
         "txtPrPin": "44600", "txtPeAddress": "4 Ring Road", "txtPePin": "44700", "drGender": "Male",
         "drMarital": "Married", "ckLang$1": "on", "ckLang$3": "on", "ckSkills$4": "on", "txtMobile": "9841-123456",
         "txtPhone": "1-4412345", "txtIns1": "Valley College", "txtBoard1": "Tribhuvan University", "txtExam1": "BBA",
-        "txtQYear1": "2008", "txtMarks1": "65", "txtOut1": "90", "drProfessional": "Chartered Accountant",
+        "txtQYear1": "2008", "txtMarks1": "68", "txtOut1": "100", "drProfessional": "Chartered Accountant",
         "drExp": "4", "MS": "rbW3", "IE": "rbIE3", "txtEmail": uuid.uuid4().hex[:12] + "@example.com",
         "txtPass": "secret12", "txtConPass": "secret12"})
     return b
@@ -88,6 +88,10 @@ def test_register_saves_the_page_fields_and_the_email_check_tells_taken_from_fre
         ("Ravi", "07", "Married", "English, Nepali", "Java")
     assert (row["ProfessionalQualification"], row["Profession"], row["MsWord"], row["MsExcel"], row["InternetEmailing"]) == \
         ("Yes", "Chartered Accountant", "Advance", "", "Good")
+    assert (row["Marks"], row["OutOf"]) == ("68", "100")
+    low = filled_form()
+    low.post({"txtMarks1": "72", "txtOut1": "60"}, button="btnRegister")
+    assert registered(low.form.fields["txtEmail"]) == []
     again = filled_form()
     again.post({"txtEmail": email.upper(), "txtFName": "Other"}, button="btnRegister")
     assert again.text("lblEmail") == "This Email ID Is Already Registered" and again.text("lblMsg") == ""

@@ -52,7 +52,7 @@ def test_form_renders_every_control_in_tab_order_with_lists_from_the_database():
     options = b.form.options
     assert options["drCountryLiveIn"] == ["0", "Bhutan", "India", "Nepal"] == options["drCountryCTZEN1"]
     assert options["drState"] == ["0"] and options["drDistrict1"] == ["0"]
-    assert options["drQualification"][0] == "Select Qualifiaction" and "Other" in options["drQualification"]
+    assert options["drQualification"][0] == "0" and "Other" in options["drQualification"]
     assert options["drProfessional"] == ["Select", "Engineering", "Finance", "Medical"]
     assert options["drPDay"] == ["Day"] + [str(day) for day in range(1, 29)]
     assert re.findall(r'<label for="lstSkill_\d">([^<]*)</label>', b.html) == ["ASP.NET", "C", "C++", "HTML", "Java", "SQL"]
@@ -64,6 +64,7 @@ def test_birth_month_fills_the_days_of_that_month_once_the_year_is_chosen():
     assert b.form.options["drBDay"] == ["Day"] and "Year Of Birth First" in b.text("lblMsgYear")
     b.post({"txtBYear": "1988", "drBMonth": "04"}, target="drBMonth")
     assert b.form.options["drBDay"] == ["Day"] + [str(day) for day in range(1, 31)]
+    assert b.text("lblMsgYear") == "Select Year Of Birth"
     b.post({"drBMonth": "02"}, target="drBMonth")
     assert b.form.options["drBDay"][-1] == "29"
     b.post({"txtBYear": "1989", "drBMonth": "01"}, target="drBMonth")
@@ -150,9 +151,13 @@ def test_register_refuses_an_incomplete_form():
     assert "Terms" in b.text("lblMsg")
     b.post({"Agree": "on", "txtPass": "secret", "txtConPass": "secret"}, button="btnRegister")
     assert "Greater Than 6" in b.text("lblMsgPass")
-    b.post({"txtPass": "secret12", "txtConPass": "secret12", "txtLName": ""}, button="btnRegister")
-    b.post({"txtLName": "Rao", "drBDay": "Day"}, button="btnRegister")
+    password = {"txtPass": "secret12", "txtConPass": "secret12"}
+    b.post(dict(password, txtLName=""), button="btnRegister")
+    b.post(dict(password, txtLName="Rao", drBDay="Day"), button="btnRegister")
+    b.post(dict(password, drBDay="29", drQualification=b.form.options["drQualification"][0]), button="btnRegister")
     assert registered(email) == []
+    b.post(dict(password, drQualification="Other"), button="btnRegister")
+    assert [row["Qualification"] for row in registered(email)] == ["Other"]
 
 
 def test_reset_brings_the_form_back_empty():

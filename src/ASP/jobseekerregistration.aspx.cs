@@ -346,9 +346,8 @@ namespace ASP {
         private global::System.Web.UI.WebControls.ListItem __BuildControl__control86() {
             global::System.Web.UI.WebControls.ListItem @__ctrl;
             @__ctrl = new global::System.Web.UI.WebControls.ListItem();
-            // Text and value are the same string, so code that checks for "no choice made"
-            // compares against this exact spelling, including its transposed letters; correcting
-            // one side without the other breaks that check.
+            // Page_Load binds the list over this item and leads it with the same text and the
+            // value "0", the "no choice made" value of RequiredFieldValidator5.
             @__ctrl.Text = "Select Qualifiaction";
             @__ctrl.Value = "Select Qualifiaction";
             return @__ctrl;

@@ -341,6 +341,8 @@ namespace ASP {
 
             @__ctrl.CssClass = "td_grey";
 
+            @__ctrl.EnableViewState = false;
+
             // The label starts with a prompt text. Code that writes a message here replaces it for
             // that response.
             @__ctrl.Text = "Select Year Of Birth";

@@ -778,7 +778,7 @@
                         Display="None" ErrorMessage="Only marks or percentage in floating number" ValidationExpression="^[-+]?[0-9]*.?[0-9]+([eE][-+]?[0-9]+)?$"></asp:RegularExpressionValidator>
                     <asp:CompareValidator ID="COMVtxtOutMarks" runat="server" ControlToCompare="txtMarks1"
                         ControlToValidate="txtOut1" Display="None" ErrorMessage="Your out off mark is less than your obtained marks"
-                        Operator="GreaterThanEqual"></asp:CompareValidator>
+                        Operator="GreaterThanEqual" Type="Double"></asp:CompareValidator>
                     <asp:RequiredFieldValidator ID="REQVOutOf" runat="server" ErrorMessage="Fill marks to out of(%)"
                         ControlToValidate="txtOut1" Display="None"></asp:RequiredFieldValidator>
                     <asp:RegularExpressionValidator ID="RegularExpressionValidator8" runat="server" ControlToValidate="txtOut1"
