@@ -17,16 +17,16 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
 {
     protected void rbPassYes_CheckedChanged(object sender, EventArgs e)
     {
-        ppassport.Visible = false;
-        drPDay.SelectedValue = "Day";
-        drPMonth.SelectedValue = "00";
+        ppassport.Visible = true;
         zService.IsExpiredPassport = 0;
      
     }
 
     protected void rbPassNo_CheckedChanged(object sender, EventArgs e)
     {
-        ppassport.Visible = true;
+        ppassport.Visible = false;
+        drPDay.SelectedValue = "Day";
+        drPMonth.SelectedValue = "00";
         zService.IsExpiredPassport = 1;
     }
 
@@ -36,20 +36,17 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         {
 
             int mnth = Convert.ToInt32(drPMonth.SelectedValue);
+            int days = mnth == 02 ? 29 : 30;
 
             if (mnth == 01 || mnth == 03 || mnth == 05 || mnth == 07 || mnth == 08 || mnth == 10 || mnth == 12)
             {
-                drPDay.Items.Add(new ListItem("29", "29"));
-                drPDay.Items.Add(new ListItem("30", "30"));
-                drPDay.Items.Add(new ListItem("31", "31"));
-
+                days = 31;
             }
-            else
+            drPDay.Items.Clear();
+            drPDay.Items.Add(new ListItem("Day", "Day"));
+            for (int day = 1; day <= days; day++)
             {
-                drPDay.Items.Clear();
-                drPDay.Items.Add(new ListItem("29", "29"));
-                drPDay.Items.Add(new ListItem("Day", "Day"));
-
+                drPDay.Items.Add(new ListItem(day.ToString(), day.ToString()));
             }
 
         }

@@ -28,7 +28,8 @@ def filled_form():
     b.post({"drProfessional": "Engineering"}, target="drProfessional")
     b.post({"drProfessionCat": "Civil"}, target="drProfessionCat")
     b.post({"drExp": "2"}, target="drExp")
-    b.post({"rbPass1": "rbPassNo"}, target="rbPassNo")
+    b.post({"rbPass1": "rbPassYes"}, target="rbPassYes")
+    b.post({"drPMonth": "05"}, target="drPMonth")
     b.post({"rbPass": "rbComputerYes"}, target="rbComputerYes")
     b.form.fields.update({
         "txtFName": "Asha", "txtLName": "Rao", "drBDay": "29", "txtPrAddress": "1 Main Road", "txtPrPin": "411001",
@@ -106,10 +107,12 @@ def test_passport_choice_toggles_its_table_and_resets_the_month():
     b = Browser(PAGE)
     b.post({"drPMonth": "01"}, target="drPMonth")
     assert b.form.options["drPDay"][-3:] == ["29", "30", "31"]
-    b.post({"rbPass1": "rbPassYes"}, target="rbPassYes")
+    b.post({"drPMonth": "06"}, target="drPMonth")
+    assert b.form.options["drPDay"] == ["Day"] + [str(day) for day in range(1, 31)]
+    b.post({"rbPass1": "rbPassNo", "drPDay": "15"}, target="rbPassNo")
     assert "ppassport" not in b.form.ids
-    b.post({"rbPass1": "rbPassNo"}, target="rbPassNo")
-    assert "ppassport" in b.form.ids and b.form.fields["drPMonth"] == "00"
+    b.post({"rbPass1": "rbPassYes"}, target="rbPassYes")
+    assert "ppassport" in b.form.ids and (b.form.fields["drPMonth"], b.form.fields["drPDay"]) == ("00", "Day")
 
 
 def test_profession_fills_categories_and_category_selects_its_sub_category():
@@ -138,7 +141,7 @@ def test_register_saves_the_form_once_per_email():
     assert (row["FName"], row["BirthDay"], row["DistrictLiveIn"], row["CurrentDistrict"], row["Citizenship"]) == \
         ("Asha", "29", "Pune", "Kathmandu", "India")
     assert (row["Passport"], row["IsExpiredPassport"], row["ProfessionSubCategory"], row["Experience"], row["Skills"]) == \
-        ("No", 1, "Civil", "3", "C++, Java")
+        ("Yes", 0, "Civil", "3", "C++, Java")
     again = filled_form()
     again.post({"txtEmail": email, "txtFName": "Other"}, button="btnRegister")
     assert "Already Registered" in again.text("lblEmail") and [row["FName"] for row in registered(email)] == ["Asha"]
