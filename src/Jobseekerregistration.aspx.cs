@@ -42,12 +42,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
             {
                 days = 31;
             }
-            drPDay.Items.Clear();
-            drPDay.Items.Add(new ListItem("Day", "Day"));
-            for (int day = 1; day <= days; day++)
-            {
-                drPDay.Items.Add(new ListItem(day.ToString(), day.ToString()));
-            }
+            FillDays(drPDay, days);
 
         }
         else
@@ -385,6 +380,16 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         BindDistricts(districts, states.SelectedValue);
     }
 
+    private static void FillDays(DropDownList list, int days)
+    {
+        list.Items.Clear();
+        list.Items.Add(new ListItem("Day", "Day"));
+        for (int day = 1; day <= days; day++)
+        {
+            list.Items.Add(new ListItem(day.ToString(), day.ToString()));
+        }
+    }
+
     private static void BindDistricts(DropDownList districts, string state)
     {
         BindList(districts, zService.GetDataSet("select Dist_nm from District_ms where State_nm = @p0 order by Dist_nm", state), "Select District", "0");
@@ -403,29 +408,22 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
             BindList(drQualification, zService.GetDataSet("select A from Qualification_ms order by A"), "Select Qualifiaction", "0");
             BindList(drProfessional, zService.GetDataSet("select distinct A from Profession_ms order by A"), "Select", "Select");
             BindList(lstSkill, zService.GetDataSet("select A from Skill_ms order by A"), null, null);
-            for (int day = 1; day <= 28; day++)
-            {
-                drPDay.Items.Add(new ListItem(day.ToString(), day.ToString()));
-            }
+            FillDays(drPDay, 28);
         }
     }
 
     protected void drBMonth_SelectedIndexChanged(object sender, EventArgs e)
     {
-        drBDay.Items.Clear();
-        drBDay.Items.Add(new ListItem("Day", "Day"));
+        int days = 0;
         if (txtBYear.SelectedIndex == 0)
         {
             lblMsgYear.Text = "Please Select Year Of Birth First";
         }
         else if (drBMonth.SelectedIndex != 0)
         {
-            int days = DateTime.DaysInMonth(Convert.ToInt32(txtBYear.SelectedValue), Convert.ToInt32(drBMonth.SelectedValue));
-            for (int day = 1; day <= days; day++)
-            {
-                drBDay.Items.Add(new ListItem(day.ToString(), day.ToString()));
-            }
+            days = DateTime.DaysInMonth(Convert.ToInt32(txtBYear.SelectedValue), Convert.ToInt32(drBMonth.SelectedValue));
         }
+        FillDays(drBDay, days);
     }
 
     protected void drCountryLiveIn_SelectedIndexChanged(object sender, EventArgs e)
