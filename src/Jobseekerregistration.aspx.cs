@@ -74,7 +74,6 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
             drProfessionCat.DataBind();
             drProfessionSubCat.DataSource = ds;
             drProfessionSubCat.DataBind();
-            drProfessionCat.Items.RemoveAt(drProfessionCat.Items.Count - 1);
         }
     }
     protected void drExp_SelectedIndexChanged(object sender, EventArgs e)
@@ -228,6 +227,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
         drProfessionCat = new DropDownList();
         drProfessionCat.ID = "drProfessionCat";
         drProfessionCat.AutoPostBack = true;
+        drProfessionCat.AppendDataBoundItems = true;
         drProfessionCat.CssClass = "Form_fields";
         drProfessionCat.DataTextField = "A";
         drProfessionCat.DataValueField = "A";
@@ -242,6 +242,7 @@ public partial class JobSeekerRegistration : System.Web.UI.Page
     {
         drProfessionSubCat = new DropDownList();
         drProfessionSubCat.ID = "drProfessionSubCat";
+        drProfessionSubCat.AppendDataBoundItems = true;
         drProfessionSubCat.CssClass = "Form_fields";
         drProfessionSubCat.DataTextField = "A";
         drProfessionSubCat.DataValueField = "A";

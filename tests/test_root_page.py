@@ -106,7 +106,8 @@ def test_choices_show_and_hide_their_dependent_fields():
 def test_passport_choice_toggles_its_table_and_resets_the_month():
     b = Browser(PAGE)
     b.post({"drPMonth": "01"}, target="drPMonth")
-    assert b.form.options["drPDay"][-3:] == ["29", "30", "31"]
+    b.post({"drPMonth": "03"}, target="drPMonth")
+    assert b.form.options["drPDay"] == ["Day"] + [str(day) for day in range(1, 32)]
     b.post({"drPMonth": "06"}, target="drPMonth")
     assert b.form.options["drPDay"] == ["Day"] + [str(day) for day in range(1, 31)]
     b.post({"rbPass1": "rbPassNo", "drPDay": "15"}, target="rbPassNo")
@@ -118,9 +119,9 @@ def test_passport_choice_toggles_its_table_and_resets_the_month():
 def test_profession_fills_categories_and_category_selects_its_sub_category():
     b = Browser(PAGE)
     b.post({"drProfessional": "Finance"}, target="drProfessional")
-    assert "Accounts" in b.form.options["drProfessionCat"]
-    b.post({"drProfessionCat": "Banking"}, target="drProfessionCat")
-    assert b.form.fields["drProfessionSubCat"] == "Banking"
+    assert b.form.options["drProfessionCat"] == ["Select", "Accounts", "Banking", "Insurance"]
+    b.post({"drProfessionCat": "Insurance"}, target="drProfessionCat")
+    assert b.form.fields["drProfessionSubCat"] == "Insurance"
 
 
 def test_experience_status_enables_years_and_shows_the_experience_row():
