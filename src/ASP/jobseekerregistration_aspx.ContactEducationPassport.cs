@@ -526,8 +526,8 @@ namespace ASP {
             @__ctrl.ID = "Td1";
             @__ctrl.Align = "left";
             @__ctrl.Attributes[@"class"] = "style13";
-            global::System.Web.UI.IParserAccessor ctrl3 = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            ctrl3.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        <strong><span class=\"td_grey\" style=\"font-size: 8pt\">Passport No:</span></strong>"));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        <strong><span class=\"td_grey\" style=\"font-size: 8pt\">Passport No:</span></strong>"));
             return @__ctrl;
         }
         
@@ -566,10 +566,10 @@ namespace ASP {
             @__ctrl.Align = "left";
             @__ctrl.Attributes[@"class"] = "style15";
             @__ctrl.VAlign = "top";
-            global::System.Web.UI.IParserAccessor ctrl4 = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            ctrl4.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
             global::System.Web.UI.WebControls.TextBox ctrl5 = this.__BuildControltxtPassNo();
-            ctrl4.AddParsedSubObject(ctrl5);
+            __parser.AddParsedSubObject(ctrl5);
             return @__ctrl;
         }
         
@@ -609,8 +609,8 @@ namespace ASP {
             @__ctrl.Align = "left";
             @__ctrl.Attributes[@"class"] = "style14";
             @__ctrl.VAlign = "middle";
-            global::System.Web.UI.IParserAccessor ctrl6 = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            ctrl6.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        <span><span class=\"td_grey\" style=\"font-size: 8pt\"><strong>Valid Upto</strong> </span>\r\n                  " +
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        <span><span class=\"td_grey\" style=\"font-size: 8pt\"><strong>Valid Upto</strong> </span>\r\n                  " +
                         "                      </span>\r\n                                    "));
             return @__ctrl;
         }
@@ -647,10 +647,10 @@ namespace ASP {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
             @__ctrl.Attributes[@"class"] = "style15";
-            global::System.Web.UI.IParserAccessor ctrl9 = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            ctrl9.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        "));
             global::System.Web.UI.WebControls.TextBox ctrl10 = this.__BuildControltxtPYear();
-            ctrl9.AddParsedSubObject(ctrl10);
+            __parser.AddParsedSubObject(ctrl10);
             return @__ctrl;
         }
         
@@ -658,8 +658,8 @@ namespace ASP {
         protected override global::System.Web.UI.HtmlControls.HtmlTableCell BuildTr2Cell3() {
             global::System.Web.UI.HtmlControls.HtmlTableCell @__ctrl;
             @__ctrl = new global::System.Web.UI.HtmlControls.HtmlTableCell("td");
-            global::System.Web.UI.IParserAccessor ctrl11 = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
-            ctrl11.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        <span class=\"td_grey\">Year</span>"));
+            global::System.Web.UI.IParserAccessor __parser = ((global::System.Web.UI.IParserAccessor)(@__ctrl));
+            __parser.AddParsedSubObject(new global::System.Web.UI.LiteralControl("\r\n                                        <span class=\"td_grey\">Year</span>"));
             return @__ctrl;
         }
         
